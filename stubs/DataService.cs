@@ -145,7 +145,7 @@ namespace Microsoft.LightSwitch.Framework.Server
 
         internal IEnumerable<Dictionary<string, object>> Rows(string set)
         {
-            return this.sets.TryGetValue(set, out var rows) ? rows.ToList() : Enumerable.Empty<Dictionary<string, object>>();
+            return this.sets.TryGetValue(set, out var rows) ? rows : Enumerable.Empty<Dictionary<string, object>>();
         }
 
         /// <summary>A new row, with the next Id of its set.</summary>

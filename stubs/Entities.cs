@@ -371,15 +371,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        internal readonly TDetails details;
-        internal readonly Entry entry;
-
-        private EntityStorageProperty(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
         public struct Data
         {
         }
@@ -394,7 +385,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(TDetails details)
             {
-                return new EntityStorageProperty<TEntity, TDetails, TValue>(details, this);
+                return new EntityStorageProperty<TEntity, TDetails, TValue>();
             }
 
             internal override void Save(TDetails details, Dictionary<string, object> row, Func<IEntityImplementation, Dictionary<string, object>> rowOf)
@@ -415,15 +406,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TDetails : EntityDetails<TEntity, TDetails>, new()
         where TValue : class
     {
-        internal readonly TDetails details;
-        internal readonly Entry entry;
-
-        private EntityReferenceProperty(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
         public struct Data
         {
             internal TValue value;
@@ -443,7 +425,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(TDetails details)
             {
-                return new EntityReferenceProperty<TEntity, TDetails, TValue>(details, this);
+                return new EntityReferenceProperty<TEntity, TDetails, TValue>();
             }
 
             internal override void Save(TDetails details, Dictionary<string, object> row, Func<IEntityImplementation, Dictionary<string, object>> rowOf)
@@ -465,15 +447,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        internal readonly TDetails details;
-        internal readonly Entry entry;
-
-        private EntityComputedProperty(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
         public struct Data
         {
         }
@@ -487,7 +460,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(TDetails details)
             {
-                return new EntityComputedProperty<TEntity, TDetails, TValue>(details, this);
+                return new EntityComputedProperty<TEntity, TDetails, TValue>();
             }
         }
     }
@@ -498,15 +471,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TDetails : EntityDetails<TEntity, TDetails>, new()
         where TValue : class
     {
-        internal readonly TDetails details;
-        internal readonly Entry entry;
-
-        private EntityCollectionProperty(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
         public struct Data
         {
         }
@@ -520,7 +484,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(TDetails details)
             {
-                return new EntityCollectionProperty<TEntity, TDetails, TValue>(details, this);
+                return new EntityCollectionProperty<TEntity, TDetails, TValue>();
             }
         }
     }
