@@ -56,9 +56,13 @@ public class ApplicationDataServiceTests
         Assert.Empty(bob.ExpenseReports_All());
         Assert.Null(bob.ExpenseReports_SingleOrDefault(id));
         Assert.Throws<InvalidOperationException>(() => bob.ExpenseReports_Single(id));
+        Assert.Empty(bob.ReportDetails_All());
 
         ApplicationData alice = this.SignIn("alice", "Alice Smith");
         Assert.Equal(id, alice.ExpenseReports_Single(id).Id);
         Assert.Equal(id, alice.ExpenseReports_SingleOrDefault(id).Id);
+        int detailId = alice.ReportDetails_All().First().Id;
+        Assert.Null(this.SignIn("bob", "Bob Jones").ReportDetails_SingleOrDefault(detailId));
+        Assert.Equal(detailId, this.SignIn("admin", "Administrator", SecurityAdministration).ReportDetails_Single(detailId).Id);
     }
 }

@@ -333,6 +333,7 @@ namespace LightSwitchApplication
             private static IQueryable __ReportDetails_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
                 IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[1]);
+                d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
 
@@ -356,6 +357,7 @@ namespace LightSwitchApplication
             private static IQueryable __ReportDetails_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
                 IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[1]);
+                d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
 
@@ -379,6 +381,7 @@ namespace LightSwitchApplication
             private static IQueryable __ReportDetails_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
                 IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[0]);
+                d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
         }
@@ -393,6 +396,15 @@ namespace LightSwitchApplication
                 query = query.Where(x => (x.UserName == this.Application.User.Name));
             }
 #pragma warning restore 0168
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        private void ReportDetails_All_PreprocessQuery(ref IQueryable<ReportDetail> query)
+        {
+            if (!this.Application.User.HasPermission("Microsoft.LightSwitch.Security:SecurityAdministration"))
+            {
+                query = query.Where(x => (x.ExpenseReport.UserName == this.Application.User.Name));
+            }
         }
 
         [DebuggerNonUserCode]
