@@ -1,5 +1,5 @@
 // Stand-in of the LightSwitch runtime (the host that loads this application), written from the calls
-// that 001/003 make: the application, its signed-in user and its details. Not the real runtime.
+// that the application makes: the application, its signed-in user and its details. Not the real runtime.
 using System;
 using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Details.Framework.Base;

@@ -1,5 +1,5 @@
 // Stand-in of the LightSwitch runtime (the host that loads this application), written from the calls
-// that 001/003 make: the data service, its registered entries, its queries and its saves, in memory.
+// that the application makes: the data service, its registered entries, its queries and its saves, in memory.
 // Not the real runtime.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in of the LightSwitch runtime (the host that loads this application), written from the calls
-// that 001/003 make: entities, their details and their kinds of property, in memory. Not the real runtime.
+// that the application makes: entities, their details and their kinds of property, in memory. Not the real runtime.
 using System;
 using System.Collections.Generic;
 using System.Linq;
