@@ -28,7 +28,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(ServerApplication<Application, DetailsClass>.Current));
+                return ServerApplication<Application, DetailsClass>.Current;
             }
         }
 

@@ -16,7 +16,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [DebuggerNonUserCode]
         public ExpenseReport()
-            : this((Microsoft.LightSwitch.Framework.EntitySet<ExpenseReport>)null)
+            : this(null)
         {
         }
 

@@ -13,7 +13,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [DebuggerNonUserCode]
         public ReportDetail()
-            : this((Microsoft.LightSwitch.Framework.EntitySet<ReportDetail>)null)
+            : this(null)
         {
         }
 

@@ -13,7 +13,7 @@ namespace LightSwitchApplication
             {
                 // 400 requested gives 400 - 100/2 = 350; exactly 300 is paid in full.
                 decimal adjustedAmount = this.ExpenseRequestedAmount - (this.ExpenseRequestedAmount - 300) / 2;
-                this.ExpenseAmount = System.Convert.ToDecimal(System.Math.Round(adjustedAmount, 2));
+                this.ExpenseAmount = System.Math.Round(adjustedAmount, 2);
                 this.ExpenseAdjustmentReason = "50% of amount over $300";
             }
         }
