@@ -123,26 +123,22 @@ namespace LightSwitchApplication
 
             private static bool __ExpenseReports_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ExpenseReports_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ExpenseReports_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ExpenseReports_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __ExpenseReports_Inserting(ApplicationDataService d, ExpenseReport e)
@@ -175,26 +171,22 @@ namespace LightSwitchApplication
 
             private static bool __ReportDetails_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ReportDetails_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ReportDetails_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __ReportDetails_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __ReportDetails_Inserting(ApplicationDataService d, ReportDetail e)
@@ -261,7 +253,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ExpenseReports_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ExpenseReport> result = ((IQueryable<ExpenseReport>)args[1]);
+                IQueryable<ExpenseReport> result = (IQueryable<ExpenseReport>)args[1];
                 d.ExpenseReports_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -285,7 +277,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ExpenseReports_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ExpenseReport> result = ((IQueryable<ExpenseReport>)args[1]);
+                IQueryable<ExpenseReport> result = (IQueryable<ExpenseReport>)args[1];
                 d.ExpenseReports_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -309,7 +301,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ExpenseReports_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ExpenseReport> result = ((IQueryable<ExpenseReport>)args[0]);
+                IQueryable<ExpenseReport> result = (IQueryable<ExpenseReport>)args[0];
                 d.ExpenseReports_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -332,7 +324,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ReportDetails_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[1]);
+                IQueryable<ReportDetail> result = (IQueryable<ReportDetail>)args[1];
                 d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -356,7 +348,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ReportDetails_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[1]);
+                IQueryable<ReportDetail> result = (IQueryable<ReportDetail>)args[1];
                 d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -380,7 +372,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __ReportDetails_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<ReportDetail> result = ((IQueryable<ReportDetail>)args[0]);
+                IQueryable<ReportDetail> result = (IQueryable<ReportDetail>)args[0];
                 d.ReportDetails_All_PreprocessQuery(ref result);
                 return result;
             }
@@ -390,12 +382,10 @@ namespace LightSwitchApplication
         private void ExpenseReports_All_PreprocessQuery(ref IQueryable<ExpenseReport> query)
         {
             var canViewAll = this.Application.User.HasPermission("Microsoft.LightSwitch.Security:SecurityAdministration");
-#pragma warning disable 0168
             if (!canViewAll)
             {
-                query = query.Where(x => (x.UserName == this.Application.User.Name));
+                query = query.Where(x => x.UserName == this.Application.User.Name);
             }
-#pragma warning restore 0168
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -403,7 +393,7 @@ namespace LightSwitchApplication
         {
             if (!this.Application.User.HasPermission("Microsoft.LightSwitch.Security:SecurityAdministration"))
             {
-                query = query.Where(x => (x.ExpenseReport.UserName == this.Application.User.Name));
+                query = query.Where(x => x.ExpenseReport.UserName == this.Application.User.Name);
             }
         }
 
@@ -429,7 +419,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((DataWorkspace)(base.Details.DataWorkspace));
+                return (DataWorkspace)base.Details.DataWorkspace;
             }
         }
     }
