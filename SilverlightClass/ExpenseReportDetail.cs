@@ -25,16 +25,14 @@ namespace SilverlightClass
         // method of the FlexGrid.
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
-			// The DataContext must be the LightSwitch content item, which supplies the hosting
-			// screen.
-			IContentItem presentationItem = (IContentItem)this.DataContext;
-			Microsoft.LightSwitch.Client.IScreenObject screen = presentationItem.Screen;
+            // The DataContext must be the LightSwitch content item, which supplies the hosting
+            // screen.
+            IContentItem presentationItem = (IContentItem)this.DataContext;
+            Microsoft.LightSwitch.Client.IScreenObject screen = presentationItem.Screen;
 
-			string title = screen.DisplayName;
-			ScaleMode scale = ScaleMode.PageWidth;
-			// The printed title is the screen's display name; PageWidth scales the grid to fit the
-			// page across, with a 96-pixel margin on every side.
-			this.objC1FlexGrid.Print(title, scale, new Thickness(96), 20);
+            // The printed title is the screen's display name; PageWidth scales the grid to fit the
+            // page across, with a 96-pixel margin on every side.
+            this.objC1FlexGrid.Print(screen.DisplayName, ScaleMode.PageWidth, new Thickness(96), 20);
         }
     }
 
