@@ -26,10 +26,10 @@ namespace SilverlightClass
         // ExpenseReportDetails screen.
         private void Select_Click(object sender, RoutedEventArgs e)
         {
-            HyperlinkButton HL = (HyperlinkButton)sender;
+            HyperlinkButton hyperlink = (HyperlinkButton)sender;
             // The Tag is bound to the row's Id in the XAML template, so each Select link carries
             // its own report's key; a missing or non-numeric Id would fail here.
-            int Id = Convert.ToInt32(HL.Tag);
+            int Id = Convert.ToInt32(hyperlink.Tag);
             OpenScreen(Id);
         }
 
@@ -42,14 +42,14 @@ namespace SilverlightClass
             IContentItem presentationItem = (IContentItem)this.DataContext;
             Microsoft.LightSwitch.Client.IScreenObject screen = presentationItem.Screen;
 
-            LightSwitchApplication.IExpenseReportDetails IExpenseReportDetail =
+            LightSwitchApplication.IExpenseReportDetails expenseReportDetails =
                 (LightSwitchApplication.IExpenseReportDetails)screen;
 
             // The screen method is marshalled to the screen's own dispatcher instead of being run
             // on the UI thread that raised the click.
             screen.Details.Dispatcher.BeginInvoke(() =>
             {
-                IExpenseReportDetail.ShowExpenseReportDetails(Id);
+                expenseReportDetails.ShowExpenseReportDetails(Id);
             });
         }
     }
